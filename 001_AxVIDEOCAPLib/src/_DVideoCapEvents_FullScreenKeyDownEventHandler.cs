@@ -1,0 +1,12 @@
+namespace AxVIDEOCAPLib
+{
+    using System.Drawing.Design;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+    using System.Windows.Forms.Layout;
+
+    /// <summary>
+    /// Handler signature for full-screen key down events.
+    /// </summary>
+    public delegate void _DVideoCapEvents_FullScreenKeyDownEventHandler(object sender, _DVideoCapEvents_FullScreenKeyDownEvent e);
+}
