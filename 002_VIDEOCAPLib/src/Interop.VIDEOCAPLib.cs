@@ -84,6 +84,13 @@ namespace VIDEOCAPLib
     }
     
     [ComImport()]
+    [Guid("84AACB3E-E9E5-4DD2-A677-8A099A5BFF25")]
+    [CoClass(typeof(AudioCompressorsClass))]
+    public interface AudioCompressors : IAudioCompressors
+    {
+    }
+    
+    [ComImport()]
     [Guid("D4E1418D-11CD-4AEF-BBBC-5518AB049180")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -105,6 +112,13 @@ namespace VIDEOCAPLib
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    [ComImport()]
+    [Guid("D4E1418D-11CD-4AEF-BBBC-5518AB049180")]
+    [CoClass(typeof(AudioDevicesClass))]
+    public interface AudioDevices : IAudioDevices
+    {
     }
     
     [ComImport()]
@@ -141,6 +155,13 @@ namespace VIDEOCAPLib
     }
     
     [ComImport()]
+    [Guid("84FE9018-73A2-4A83-B2E3-526B34D6907A")]
+    [CoClass(typeof(AudioInputPinsClass))]
+    public interface AudioInputPins : IAudioInputPins
+    {
+    }
+    
+    [ComImport()]
     [Guid("B0FB0862-4A4F-4395-BB42-8D31903ED98C")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -162,6 +183,13 @@ namespace VIDEOCAPLib
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    [ComImport()]
+    [Guid("B0FB0862-4A4F-4395-BB42-8D31903ED98C")]
+    [CoClass(typeof(DevicesClass))]
+    public interface Devices : IDevices
+    {
     }
     
     [ComImport()]
@@ -196,6 +224,13 @@ namespace VIDEOCAPLib
         new System.Collections.IEnumerator GetEnumerator();
     }
     
+    [ComImport()]
+    [Guid("5C67BD7A-E0FA-41EF-8A03-F04DE42B9705")]
+    [CoClass(typeof(TVChannelsClass))]
+    public interface TVChannels : ITVChannels
+    {
+    }
+    
     /// <summary>
     /// This interface exposes no enumerator; it acts on a single compressor rather than a
     /// collection.
@@ -210,6 +245,13 @@ namespace VIDEOCAPLib
         [DispId(2)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool ShowPropertyPage();
+    }
+    
+    [ComImport()]
+    [Guid("23A87658-4229-4F90-8E1A-05EBB407B71B")]
+    [CoClass(typeof(VideoCompressorClass))]
+    public interface VideoCompressor : IVideoCompressor
+    {
     }
     
     [ComImport()]
@@ -249,6 +291,13 @@ namespace VIDEOCAPLib
     }
     
     [ComImport()]
+    [Guid("19534C76-9593-4369-B2EF-7163D0AC5553")]
+    [CoClass(typeof(VideoCompressorsClass))]
+    public interface VideoCompressors : IVideoCompressors
+    {
+    }
+    
+    [ComImport()]
     [Guid("DD55C4EB-00E7-46AD-8137-E5A3EFA206E8")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -285,6 +334,13 @@ namespace VIDEOCAPLib
     }
     
     [ComImport()]
+    [Guid("DD55C4EB-00E7-46AD-8137-E5A3EFA206E8")]
+    [CoClass(typeof(VideoFormatsClass))]
+    public interface VideoFormats : IVideoFormats
+    {
+    }
+    
+    [ComImport()]
     [Guid("A6E98D4D-D86D-47D2-9C88-9C9CDA17B09C")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -305,6 +361,13 @@ namespace VIDEOCAPLib
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    [ComImport()]
+    [Guid("A6E98D4D-D86D-47D2-9C88-9C9CDA17B09C")]
+    [CoClass(typeof(VideoInputsClass))]
+    public interface VideoInputs : IVideoInputs
+    {
     }
     
     [ComImport()]
@@ -338,6 +401,13 @@ namespace VIDEOCAPLib
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    [ComImport()]
+    [Guid("5B0BD413-EBC9-4B48-9F99-414B25C867CE")]
+    [CoClass(typeof(WMVProfilesClass))]
+    public interface WMVProfiles : IWMVProfiles
+    {
     }
     
     /// <summary>

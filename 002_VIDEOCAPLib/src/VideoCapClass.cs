@@ -179,6 +179,22 @@ namespace VIDEOCAPLib
         [DispId(-552)]
         public virtual extern void AboutBox();
 
+        /// <summary>
+        /// The events of _DVideoCapEvents_Event; the runtime routes adding and removing a handler to
+        /// the event provider named by its ComEventInterface attribute.
+        /// </summary>
+        public virtual extern event _DVideoCapEvents_ClickEventHandler Click;
+        public virtual extern event _DVideoCapEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DVideoCapEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DVideoCapEvents_CapturingEventHandler Capturing;
+        public virtual extern event _DVideoCapEvents_DeviceChangeEventHandler DeviceChange;
+        public virtual extern event _DVideoCapEvents_SampleBufferEventHandler SampleBuffer;
+        public virtual extern event _DVideoCapEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DVideoCapEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DVideoCapEvents_CustomVideoFormatErrorEventHandler CustomVideoFormatError;
+        public virtual extern event _DVideoCapEvents_FullScreenKeyDownEventHandler FullScreenKeyDown;
+        public virtual extern event _DVideoCapEvents_FullScreenKeyUpEventHandler FullScreenKeyUp;
+
     }
 
 }

@@ -808,6 +808,32 @@ namespace VIDEOCAPLib
         }
 
         /// <summary>
+        /// A plain method, not a destructor: unadvises every sink still registered, then releases
+        /// the connection point as removing the last handler does.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DVideoCapEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
         /// SuppressFinalize runs after the cleanup call, so the finalizer is skipped only once that
         /// cleanup has returned without throwing.
         /// </summary>
