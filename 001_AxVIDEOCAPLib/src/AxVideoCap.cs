@@ -12,7 +12,6 @@ namespace AxVIDEOCAPLib
     public class AxVideoCap : AxHost
     {
         private _DVideoCap ocx;
-        private AxVideoCapEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
 
         public AxVideoCap() : base("aa408ecc-e50b-401f-8036-021e81b9e5a1")
@@ -41,8 +40,7 @@ namespace AxVIDEOCAPLib
 
         protected override void CreateSink()
         {
-            this.eventMulticaster = new AxVideoCapEventMulticaster(this);
-            this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(_DVideoCapEvents));
+            this.cookie = new AxHost.ConnectionPointCookie(this.ocx, new AxVideoCapEventMulticaster(this), typeof(_DVideoCapEvents));
         }
 
         protected override void DetachSink()
