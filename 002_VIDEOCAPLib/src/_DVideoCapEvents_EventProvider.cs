@@ -834,8 +834,8 @@ namespace VIDEOCAPLib
         }
 
         /// <summary>
-        /// SuppressFinalize runs after the cleanup call, so the finalizer is skipped only once that
-        /// cleanup has returned without throwing.
+        /// The class has no finalizer, since Finalize above is a plain method, so the cleanup runs
+        /// only here. SuppressFinalize, called after it, has no finalizer of this class to skip.
         /// </summary>
         public void Dispose()
         {
