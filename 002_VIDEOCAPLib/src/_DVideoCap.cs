@@ -5,14 +5,14 @@ namespace VIDEOCAPLib
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// Dispatch-only interface, since InterfaceType 2 means every call goes through IDispatch by
+	/// Dispatch-only interface, since InterfaceIsIDispatch means every call goes through IDispatch by
 	/// DispId, so the DispId values must match the control's type library and the member order does
 	/// not matter.
 	/// </summary>
 	[ComImport()]
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("43510FCA-3010-43D1-9952-B8B712B9869C")]
-	[TypeLibType((short)0x1010)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface _DVideoCap
 	{
 		/// <summary>

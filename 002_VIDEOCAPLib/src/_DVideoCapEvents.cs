@@ -10,8 +10,8 @@ namespace VIDEOCAPLib
 	/// </summary>
 	[ComImport()]
 	[Guid("B8444C01-539F-4776-B092-F593B7AE8CC2")]
-	[InterfaceType((short)2)]
-	[TypeLibType((short)0x1000)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _DVideoCapEvents
 	{
 		[DispId(-600)]

@@ -26,35 +26,15 @@ namespace VIDEOCAPLib
         private IConnectionPoint m_ConnectionPoint;
 
         /// <summary>
-        /// Looks up the connection point for the control's event interface, built from the fixed
-        /// byte sequence below. Init also starts a fresh sink list, so it must run only when no
+        /// Looks up the connection point for the control's event interface, by the Guid of
+        /// _DVideoCapEvents. Init also starts a fresh sink list, so it must run only when no
         /// sinks are registered, or the old list would be lost. If FindConnectionPoint fails, its
         /// exception passes to the caller of add with no sink created.
         /// </summary>
         private void Init()
         {
             IConnectionPoint connectionPoint = null;
-            Guid eventsGuid;
-            System.Byte[] guidBytes = new System.Byte[16];
-            guidBytes[0] = 1;
-            guidBytes[1] = 76;
-            guidBytes[2] = 68;
-            guidBytes[3] = 184;
-            guidBytes[4] = 159;
-            guidBytes[5] = 83;
-            guidBytes[6] = 118;
-            guidBytes[7] = 71;
-            guidBytes[8] = 176;
-            guidBytes[9] = 146;
-            guidBytes[10] = 245;
-            guidBytes[11] = 147;
-            guidBytes[12] = 183;
-            guidBytes[13] = 174;
-            guidBytes[14] = 140;
-            guidBytes[15] = 194;
-            // Guid(byte[]) needs exactly 16 bytes. The first eight are read in the mixed-endian
-            // layout that Guid uses, not as a straight string of bytes.
-            eventsGuid = new Guid(guidBytes);
+            Guid eventsGuid = typeof(_DVideoCapEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
             this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
