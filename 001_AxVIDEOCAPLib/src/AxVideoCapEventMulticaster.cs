@@ -23,32 +23,27 @@ namespace AxVIDEOCAPLib
         /// </summary>
         public virtual void Click()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnClickEvent(parent, e);
+            parent.RaiseOnClickEvent(parent, new EventArgs());
         }
         
         public virtual void MouseMove(short button, short shift, int x, int y)
         {
-            _DVideoCapEvents_MouseMoveEvent e = new _DVideoCapEvents_MouseMoveEvent(button, shift, x, y);
-            parent.RaiseOnMouseMoveEvent(parent, e);
+            parent.RaiseOnMouseMoveEvent(parent, new _DVideoCapEvents_MouseMoveEvent(button, shift, x, y));
         }
         
         public virtual void DblClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnDblClick(parent, e);
+            parent.RaiseOnDblClick(parent, new EventArgs());
         }
         
         public virtual void Capturing(int lFrame, int lDropFrame)
         {
-            _DVideoCapEvents_CapturingEvent e = new _DVideoCapEvents_CapturingEvent(lFrame, lDropFrame);
-            parent.RaiseOnCapturing(parent, e);
+            parent.RaiseOnCapturing(parent, new _DVideoCapEvents_CapturingEvent(lFrame, lDropFrame));
         }
         
         public virtual void DeviceChange()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnDeviceChange(parent, e);
+            parent.RaiseOnDeviceChange(parent, new EventArgs());
         }
         
         /// <summary>
@@ -88,8 +83,7 @@ namespace AxVIDEOCAPLib
         
         public virtual void CustomVideoFormatError()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnCustomVideoFormatError(parent, e);
+            parent.RaiseOnCustomVideoFormatError(parent, new EventArgs());
         }
         
         /// <summary>
@@ -97,14 +91,12 @@ namespace AxVIDEOCAPLib
         /// </summary>
         public virtual void FullScreenKeyDown(short iChar, short iFlags)
         {
-            _DVideoCapEvents_FullScreenKeyDownEvent e = new _DVideoCapEvents_FullScreenKeyDownEvent(iChar, iFlags);
-            parent.RaiseOnFullScreenKeyDown(parent, e);
+            parent.RaiseOnFullScreenKeyDown(parent, new _DVideoCapEvents_FullScreenKeyDownEvent(iChar, iFlags));
         }
         
         public virtual void FullScreenKeyUp(short iChar, short iFlags)
         {
-            _DVideoCapEvents_FullScreenKeyUpEvent e = new _DVideoCapEvents_FullScreenKeyUpEvent(iChar, iFlags);
-            parent.RaiseOnFullScreenKeyUp(parent, e);
+            parent.RaiseOnFullScreenKeyUp(parent, new _DVideoCapEvents_FullScreenKeyUpEvent(iChar, iFlags));
         }
     }
 }

@@ -33,12 +33,9 @@ namespace VIDEOCAPLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             Guid eventsGuid = typeof(_DVideoCapEvents).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
-            return;
         }
 
         /// <summary>
@@ -59,12 +56,10 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
                     // Advise comes before the sink is added to the list. If Advise throws, nothing
                     // is stored and the list stays consistent. The sink is then already live, so
                     // its delegate is set right afterwards.
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ClickDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -139,9 +134,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_MouseMoveDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -208,9 +201,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_DblClickDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -273,9 +264,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_CapturingDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -340,9 +329,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_DeviceChangeDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -405,9 +392,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_SampleBufferDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -469,9 +454,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_KeyDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -533,9 +516,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_KeyUpDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -597,9 +578,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_CustomVideoFormatErrorDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -661,9 +640,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_FullScreenKeyDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -725,9 +702,7 @@ namespace VIDEOCAPLib
                         Init();
                     }
                     _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_FullScreenKeyUpDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -784,7 +759,6 @@ namespace VIDEOCAPLib
         public _DVideoCapEvents_EventProvider(object connectionPointContainer)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
-            return;
         }
 
         /// <summary>

@@ -42,9 +42,7 @@ namespace VIDEOCAPLib
             if (m_ClickDelegate != null)
             {
                 m_ClickDelegate();
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -56,9 +54,7 @@ namespace VIDEOCAPLib
             if (m_MouseMoveDelegate != null)
             {
                 m_MouseMoveDelegate(button, shift, x, y);
-                return;
             }
-            return;
         }
 
         public void DblClick()
@@ -66,9 +62,7 @@ namespace VIDEOCAPLib
             if (m_DblClickDelegate != null)
             {
                 m_DblClickDelegate();
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -80,9 +74,7 @@ namespace VIDEOCAPLib
             if (m_CapturingDelegate != null)
             {
                 m_CapturingDelegate(frameCount, droppedCount);
-                return;
             }
-            return;
         }
 
         public void DeviceChange()
@@ -90,9 +82,7 @@ namespace VIDEOCAPLib
             if (m_DeviceChangeDelegate != null)
             {
                 m_DeviceChangeDelegate();
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -105,9 +95,7 @@ namespace VIDEOCAPLib
             if (m_SampleBufferDelegate != null)
             {
                 m_SampleBufferDelegate(width, height, sampleTime, ref buffer, bufferLength);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -119,9 +107,7 @@ namespace VIDEOCAPLib
             if (m_KeyDownDelegate != null)
             {
                 m_KeyDownDelegate(ref keyCode, shift);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -133,9 +119,7 @@ namespace VIDEOCAPLib
             if (m_KeyUpDelegate != null)
             {
                 m_KeyUpDelegate(ref keyCode, shift);
-                return;
             }
-            return;
         }
 
         public void CustomVideoFormatError()
@@ -143,9 +127,7 @@ namespace VIDEOCAPLib
             if (m_CustomVideoFormatErrorDelegate != null)
             {
                 m_CustomVideoFormatErrorDelegate();
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -157,9 +139,7 @@ namespace VIDEOCAPLib
             if (m_FullScreenKeyDownDelegate != null)
             {
                 m_FullScreenKeyDownDelegate(keyCode, shift);
-                return;
             }
-            return;
         }
 
         public void FullScreenKeyUp(short keyCode, short shift)
@@ -167,9 +147,7 @@ namespace VIDEOCAPLib
             if (m_FullScreenKeyUpDelegate != null)
             {
                 m_FullScreenKeyUpDelegate(keyCode, shift);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -190,7 +168,6 @@ namespace VIDEOCAPLib
             this.m_CustomVideoFormatErrorDelegate = null;
             this.m_FullScreenKeyDownDelegate = null;
             this.m_FullScreenKeyUpDelegate = null;
-            return;
         }
     }
 }
