@@ -131,22 +131,22 @@ namespace VIDEOCAPLib
         }
 
         /// <summary>
-        /// Unlike KeyDown and KeyUp, the full-screen key code is passed by value, so a handler
+        /// Unlike KeyDown and KeyUp, the full-screen character is passed by value, so a handler
         /// cannot change it.
         /// </summary>
-        public void FullScreenKeyDown(short keyCode, short shift)
+        public void FullScreenKeyDown(short iChar, short iFlags)
         {
             if (m_FullScreenKeyDownDelegate != null)
             {
-                m_FullScreenKeyDownDelegate(keyCode, shift);
+                m_FullScreenKeyDownDelegate(iChar, iFlags);
             }
         }
 
-        public void FullScreenKeyUp(short keyCode, short shift)
+        public void FullScreenKeyUp(short iChar, short iFlags)
         {
             if (m_FullScreenKeyUpDelegate != null)
             {
-                m_FullScreenKeyUpDelegate(keyCode, shift);
+                m_FullScreenKeyUpDelegate(iChar, iFlags);
             }
         }
 
